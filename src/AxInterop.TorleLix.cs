@@ -2,6 +2,21 @@ namespace AxTorleLix {
     
     
     public partial class AxDravezaPosAgent : System.Windows.Forms.AxHost {
+        
+        private TorleLix._DDravezaPosAgent ocx;
+        
+        private AxDravezaPosAgentEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        private System.EventHandler a;
+        
+        private System.EventHandler b;
+        
+        public AxDravezaPosAgent() : 
+                base("5f0c2a7e-3b1d-4c8e-9a26-d4e7b1f03c58") {
+            this.SetAboutBoxDelegate(new AboutBoxDelegate(this.AboutBox));
+        }
 
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(294)]
