@@ -9,9 +9,9 @@ namespace AxTorleLix {
         
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
-        private System.EventHandler a;
+        private System.EventHandler onApprovalEnd;
         
-        private System.EventHandler b;
+        private System.EventHandler onApprovalChanged;
         
         public AxDravezaPosAgent() : 
                 base("5f0c2a7e-3b1d-4c8e-9a26-d4e7b1f03c58") {
@@ -412,42 +412,42 @@ namespace AxTorleLix {
         public event System.EventHandler OnApprovalEnd {
             add {
                 global::System.EventHandler handler;
-                global::System.EventHandler x = this.a;
+                global::System.EventHandler current = this.onApprovalEnd;
                 do {
-                    handler = x;
-                    global::System.EventHandler z = ((global::System.EventHandler)(global::System.Delegate.Combine(handler, value)));
-                    x = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref this.a, z, handler);
-                } while ((x != handler));
+                    handler = current;
+                    global::System.EventHandler updated = ((global::System.EventHandler)(global::System.Delegate.Combine(handler, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref this.onApprovalEnd, updated, handler);
+                } while ((current != handler));
             }
             remove {
                 global::System.EventHandler handler;
-                global::System.EventHandler x = this.a;
+                global::System.EventHandler current = this.onApprovalEnd;
                 do {
-                    handler = x;
-                    global::System.EventHandler z = ((global::System.EventHandler)(global::System.Delegate.Remove(handler, value)));
-                    x = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref this.a, z, handler);
-                } while ((x != handler));
+                    handler = current;
+                    global::System.EventHandler updated = ((global::System.EventHandler)(global::System.Delegate.Remove(handler, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref this.onApprovalEnd, updated, handler);
+                } while ((current != handler));
             }
         }
         
         public event System.EventHandler OnApprovalChanged {
             add {
                 global::System.EventHandler handler;
-                global::System.EventHandler x = this.b;
+                global::System.EventHandler current = this.onApprovalChanged;
                 do {
-                    handler = x;
-                    global::System.EventHandler z = ((global::System.EventHandler)(global::System.Delegate.Combine(handler, value)));
-                    x = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref this.b, z, handler);
-                } while ((x != handler));
+                    handler = current;
+                    global::System.EventHandler updated = ((global::System.EventHandler)(global::System.Delegate.Combine(handler, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref this.onApprovalChanged, updated, handler);
+                } while ((current != handler));
             }
             remove {
                 global::System.EventHandler handler;
-                global::System.EventHandler x = this.b;
+                global::System.EventHandler current = this.onApprovalChanged;
                 do {
-                    handler = x;
-                    global::System.EventHandler z = ((global::System.EventHandler)(global::System.Delegate.Remove(handler, value)));
-                    x = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref this.b, z, handler);
-                } while ((x != handler));
+                    handler = current;
+                    global::System.EventHandler updated = ((global::System.EventHandler)(global::System.Delegate.Remove(handler, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange<global::System.EventHandler>(ref this.onApprovalChanged, updated, handler);
+                } while ((current != handler));
             }
         }
         
@@ -620,14 +620,14 @@ namespace AxTorleLix {
         }
         
         internal void RaiseOnOnApprovalEnd(object sender, System.EventArgs e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.onApprovalEnd != null)) {
+                this.onApprovalEnd(sender, e);
             }
         }
         
         internal void RaiseOnOnApprovalChanged(object sender, System.EventArgs e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.onApprovalChanged != null)) {
+                this.onApprovalChanged(sender, e);
             }
         }
     }
