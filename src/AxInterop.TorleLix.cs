@@ -462,136 +462,119 @@ namespace AxTorleLix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.Init();
-            return retval;
+            return this.ocx.Init();
         }
         
         public virtual short DRAVEZA_Approval() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Approval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_Approval();
-            return retval;
+            return this.ocx.DRAVEZA_Approval();
         }
         
         public virtual short DRAVEZA_Approval_Event() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Approval_Event", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_Approval_Event();
-            return retval;
+            return this.ocx.DRAVEZA_Approval_Event();
         }
         
         public virtual short DRAVEZA_SSGPay() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_SSGPay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_SSGPay();
-            return retval;
+            return this.ocx.DRAVEZA_SSGPay();
         }
         
         public virtual short DRAVEZA_CashIC() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_CashIC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_CashIC();
-            return retval;
+            return this.ocx.DRAVEZA_CashIC();
         }
         
         public virtual short SetLogPath() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.SetLogPath();
-            return retval;
+            return this.ocx.SetLogPath();
         }
         
         public virtual short Agent_Exit() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Agent_Exit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.Agent_Exit();
-            return retval;
+            return this.ocx.Agent_Exit();
         }
         
         public virtual short DRAVEZA_Agent_Stop() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Agent_Stop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_Agent_Stop();
-            return retval;
+            return this.ocx.DRAVEZA_Agent_Stop();
         }
         
         public virtual short DRAVEZA_Approval_Unit() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_Approval_Unit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_Approval_Unit();
-            return retval;
+            return this.ocx.DRAVEZA_Approval_Unit();
         }
         
         public virtual short DRAVEZA_ICApproval() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_ICApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_ICApproval();
-            return retval;
+            return this.ocx.DRAVEZA_ICApproval();
         }
         
         public virtual short DRAVEZA_FileDelete(string inFilePath) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_FileDelete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_FileDelete(inFilePath);
-            return retval;
+            return this.ocx.DRAVEZA_FileDelete(inFilePath);
         }
         
         public virtual short SetInfoPath() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInfoPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.SetInfoPath();
-            return retval;
+            return this.ocx.SetInfoPath();
         }
         
         public virtual short Multivan_Approval() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Multivan_Approval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.Multivan_Approval();
-            return retval;
+            return this.ocx.Multivan_Approval();
         }
         
         public virtual short DRAVEZA_LastTradeData() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_LastTradeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_LastTradeData();
-            return retval;
+            return this.ocx.DRAVEZA_LastTradeData();
         }
         
         public virtual short DRAVEZA_SelectApproval() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_SelectApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_SelectApproval();
-            return retval;
+            return this.ocx.DRAVEZA_SelectApproval();
         }
         
         public virtual short DRAVEZA_CJApproval() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_CJApproval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_CJApproval();
-            return retval;
+            return this.ocx.DRAVEZA_CJApproval();
         }
         
         public virtual short DRAVEZA_AgentInfoSet() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DRAVEZA_AgentInfoSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = this.ocx.DRAVEZA_AgentInfoSet();
-            return retval;
+            return this.ocx.DRAVEZA_AgentInfoSet();
         }
         
         protected override void CreateSink() {
@@ -642,13 +625,11 @@ namespace AxTorleLix {
         }
         
         public virtual void OnApprovalEnd() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnApprovalEnd(parent, e);
+            this.parent.RaiseOnOnApprovalEnd(parent, new System.EventArgs());
         }
         
         public virtual void OnApprovalChanged() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnApprovalChanged(parent, e);
+            this.parent.RaiseOnOnApprovalChanged(parent, new System.EventArgs());
         }
     }
 }
